@@ -13,12 +13,12 @@ public class mover : MonoBehaviour
     {
         // Scaling by Time.deltaTime gives about 5 units per second at full input, whatever the
         // frame rate.
-        float moveX = (Input.GetAxis("Horizontal") * Time.deltaTime * moveSpeed);
-        float moveZ = (Input.GetAxis("Vertical") * Time.deltaTime * moveSpeed);
+        float moveZ = (Input.GetAxis("Horizontal") * Time.deltaTime * moveSpeed);
+        float moveX = (Input.GetAxis("Vertical") * Time.deltaTime * moveSpeed);
 
         // Translate moves in local space: vertical input moves along x and horizontal input along
         // z.
-        transform.Translate(moveZ, 0, moveX);
+        transform.Translate(moveX, 0, moveZ);
         
         
     }
